@@ -293,7 +293,7 @@ namespace OBVIMEX
             switch (tab_CAP.SelectedTab.Tag)
             {
                 case "file":
-                    elenco_cap = Program.util.file_to_string(txt_file.Text);
+                    elenco_cap = Program.util.txt_to_string(Program.util.file_to_string(txt_file.Text));
                     break;
                 case "elenco":
                     elenco_cap = Program.util.txt_to_string(txt_elenco.Lines);
@@ -311,8 +311,7 @@ namespace OBVIMEX
             {
                 try
                 {
-                    // The maximum is the number of entries. Only numeric entries advance the bar,
-                    // so it can stop short of full.
+                    // The maximum is the number of entries, and every entry advances the bar once.
                     ProgressBar_set(elenco_cap.Length);
                     if (!visualizza_conteggio(elabora_conteggio(elenco_cap)))
                     {
@@ -395,10 +394,11 @@ namespace OBVIMEX
             {
                 string z = item.Trim();
                 bool isNumerical = Int32.TryParse(z, out int n);
-                // A non-numeric entry is recorded as an error without advancing the progress bar.
+                // A non-numeric entry is recorded as an error and advances the progress bar.
                 if (!isNumerical)
                 {
                     risultati["errori"] += valore_errato(z, progress.ToString());
+                    ProgressBar_avanza();
                 }
                 else
                 {
@@ -488,9 +488,9 @@ namespace OBVIMEX
                         }
                         if (!elaborato)
                         {
-                            // Numeric codes that match no zone and no generic area are listed with
-                            // the trimmed integer value, so leading zeros are lost.
-                            risultati["errori"] += valore_errato(cap.ToString(), progress.ToString());
+                            // Numeric codes that match no zone and no generic area are listed as
+                            // they stand on their line, trimmed, so leading zeros are kept.
+                            risultati["errori"] += valore_errato(z, progress.ToString());
                             ProgressBar_avanza();
                         }
                     }
@@ -616,11 +616,12 @@ namespace OBVIMEX
         }
 
         /// <summary>
-        /// Avanza la barra di 1
+        /// Avanza la barra di 1 e lascia gestire alla finestra gli eventi in attesa, come STOP
         /// </summary>
         private void ProgressBar_avanza()
         {
             progresBar.PerformStep();
+            Application.DoEvents();
         }
 
         private void bt_stop_Click(object sender, EventArgs e)

@@ -19,9 +19,8 @@ namespace OBVIMEX
         [STAThread]
         static void Main()
         {
-            // The working directory, not the executable's folder, becomes the base for the system
-            // folder, so launching from another directory points file paths elsewhere.
-            path_software = Directory.GetCurrentDirectory();
+            // The executable's folder is the base for the system folder, wherever it is started from.
+            path_software = Application.StartupPath;
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

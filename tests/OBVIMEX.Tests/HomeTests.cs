@@ -50,14 +50,15 @@ namespace OBVIMEX.Tests
         }
 
         /// <summary>
-        /// Clicks CONTEGGIO on the given tab and waits for the worker's completed handler.
+        /// Clicks CONTEGGIO on the given tab and waits until the worker's completed handler, which
+        /// writes Num CAP first and counts after, has run.
         /// </summary>
         private void conta(int tab)
         {
             trova<TabControl>("tab_CAP").SelectedIndex = tab;
             trova<Button>("bt_avvio").PerformClick();
             DateTime limite = DateTime.Now.AddSeconds(20);
-            while (!avvisi().Contains("Elaborati") && DateTime.Now < limite)
+            while (!avvisi().Contains("Num CAP") && DateTime.Now < limite)
             {
                 Application.DoEvents();
             }
@@ -117,7 +118,7 @@ namespace OBVIMEX.Tests
         public void conteggio_da_elenco()
         {
             apri();
-            trova<TextBox>("txt_elenco").Lines = new[] { "20121", "10020", "01100", "abc", "99999" };
+            trova<TextBox>("txt_elenco").Lines = new[] { "20121", "10020", "01100", "abc", "00005" };
             conta(1);
             Assert.Equal("1", conteggio("AM"));
             Assert.Equal("1", conteggio("EU"));
@@ -130,6 +131,9 @@ namespace OBVIMEX.Tests
             Assert.Equal("4", errori.Rows[0].Cells[0].Value);
             Assert.Equal("abc", errori.Rows[0].Cells[1].Value);
             Assert.Equal("5", errori.Rows[1].Cells[0].Value);
+            Assert.Equal("00005", errori.Rows[1].Cells[1].Value);
+            ProgressBar barra = trova<ProgressBar>("progresBar");
+            Assert.Equal(barra.Maximum, barra.Value);
         }
 
         [Fact]
@@ -143,6 +147,48 @@ namespace OBVIMEX.Tests
             Assert.Equal("2", conteggio("AM"));
             Assert.Equal("1", conteggio("EU"));
             Assert.Contains("Elaborati: 3", avvisi());
+        }
+
+        [Fact]
+        public void conteggio_da_file_vuoto()
+        {
+            string elenco = Path.Combine(cartella, "vuoto.txt");
+            File.WriteAllText(elenco, "");
+            apri();
+            trova<TextBox>("txt_file").Text = elenco;
+            Assert.Equal("MessageBoxForm", chiudi_finestra(() => conta(0)));
+            Assert.Equal("Num CAP: 1", avvisi());
+        }
+
+        [Fact]
+        public void stop_durante_il_conteggio_lascia_i_conteggi_parziali()
+        {
+            apri();
+            trova<TextBox>("txt_elenco").Lines = new[] { "20121", "20121", "20121", "20121" };
+            TextBox txt_avvisi = trova<TextBox>("txt_avvisi");
+            bool cliccato = false;
+            txt_avvisi.TextChanged += (s, e) =>
+            {
+                if (!cliccato && txt_avvisi.Text.StartsWith("Num CAP"))
+                {
+                    cliccato = true;
+                    home.BeginInvoke(new Action(() => trova<Button>("bt_stop").PerformClick()));
+                }
+            };
+            conta(1);
+            Assert.Equal("1", conteggio("AM"));
+            Assert.Contains("Elaborati: 1", avvisi());
+        }
+
+        [Fact]
+        public void area_generica_conta_le_ultime_tre_cifre()
+        {
+            apri();
+            trova<CheckBox>("cBox_area_generica").Checked = true;
+            trova<TextBox>("txt_elenco").Text = "99100";
+            conta(1);
+            Assert.Equal("1", conteggio("CP"));
+            Assert.Contains("Elaborati: 1", avvisi());
         }
 
         [Fact]
