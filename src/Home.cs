@@ -112,12 +112,12 @@ namespace OBVIMEX
                         if (cont != 1)
                         {
                             // The split is capped at 3 fields, so any extra ';' stays in the third
-                            // field, which must still convert to an integer.
+                            // field. A line whose range fields are not integers is an incongruenza.
                             string[] bacini = line.Split(new char[] { ';' }, 3);
-                            if (bacini.Length >= 3)
+                            if (bacini.Length >= 3 && Int32.TryParse(bacini[1], out int inizio) && Int32.TryParse(bacini[2], out int fine))
                             {
                                 Bacino bacino = new Bacino();
-                                bacino.setbacino(bacini[0], Convert.ToInt32(bacini[1]), Convert.ToInt32(bacini[2]));
+                                bacino.setbacino(bacini[0], inizio, fine);
                                 Program.Bacini.Add(bacino);
                                 // Removing before adding keeps each zone name once, in order of
                                 // its last appearance, while every range is still kept in Bacini.
@@ -172,8 +172,8 @@ namespace OBVIMEX
                 dgConteggio.Rows[0].Cells[listazone[i].ToString()].Value = 0;
                 ZONEPOSTE[listazone[i].ToString()] = 0;
             }
-            // This throws if no zone is named "CP".
-            int n = dgConteggio.Columns["CP"].Index;
+            // n is -1 if no zone is named "CP".
+            int n = dgConteggio.Columns["CP"]?.Index ?? -1;
             return true;
 
         }
@@ -320,6 +320,7 @@ namespace OBVIMEX
                 }
                 catch
                 {
+                    MessageBox.Show("Errore durante il conteggio!", "AVVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
 
             }

@@ -18,6 +18,7 @@ namespace OBVIMEX.Tests
         {
             Directory.CreateDirectory(cartella);
             Program.path_software = cartella;
+            Home.listazone.Clear();
         }
 
         public void Dispose()
@@ -147,6 +148,17 @@ namespace OBVIMEX.Tests
             Assert.Equal("2", conteggio("AM"));
             Assert.Equal("1", conteggio("EU"));
             Assert.Contains("Elaborati: 3", avvisi());
+        }
+
+        [Fact]
+        public void conteggio_senza_zona_CP()
+        {
+            Directory.CreateDirectory(Path.Combine(cartella, "system"));
+            File.WriteAllLines(Path.Combine(cartella, "system", "CAP_BACINI.txt"), new[] { "CAP;INIZIO;FINE", "EU;10;79" });
+            apri();
+            trova<TextBox>("txt_elenco").Text = "00010";
+            conta(1);
+            Assert.Equal("1", conteggio("EU"));
         }
 
         [Fact]
