@@ -87,9 +87,9 @@ namespace OBVIMEX
             f.Title = "Seleziona Elenco CAP";
             if (f.ShowDialog() == DialogResult.OK)
             {
-                txt_file.Text = f.FileName.ToString();
-                path_file = f.FileName.ToString();
-                log_aggiorna("Path File: " + f.FileName.ToString());
+                txt_file.Text = f.FileName;
+                path_file = f.FileName;
+                log_aggiorna("Path File: " + f.FileName);
             }
         }
 
@@ -172,8 +172,6 @@ namespace OBVIMEX
                 dgConteggio.Rows[0].Cells[listazone[i].ToString()].Value = 0;
                 ZONEPOSTE[listazone[i].ToString()] = 0;
             }
-            // n is -1 if no zone is named "CP".
-            int n = dgConteggio.Columns["CP"]?.Index ?? -1;
             return true;
 
         }
@@ -185,7 +183,7 @@ namespace OBVIMEX
         private Boolean creaTabella()
         {
             // The table has one string column per zone and exactly one row holding the counts.
-            table = table = new DataTable("Codifica");
+            table = new DataTable("Codifica");
 
             //aggiungi colonne
             DataColumn column;
@@ -316,7 +314,7 @@ namespace OBVIMEX
                     if (!visualizza_conteggio(elabora_conteggio(elenco_cap)))
                     {
                         MessageBox.Show("Errore durante il conteggio!", "AVVISO", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    };
+                    }
                 }
                 catch
                 {
@@ -403,7 +401,7 @@ namespace OBVIMEX
                 }
                 else
                 {
-                    cap = Convert.ToInt32(z);
+                    cap = n;
                     try
                     {
                         for (int i = 0; i < Program.Bacini.Count; i++)
