@@ -450,12 +450,7 @@ namespace OBVIMEX
                             // The code is left-padded with zeros to five characters, so "1100"
                             // becomes "01100". Entries of six or more characters never reach the
                             // generic area.
-                            string prefix = z;
-                            if (z.Length < 6)
-                            {
-                                for (; prefix.Length < 5; prefix = "0" + prefix)
-                                    ;
-                            }
+                            string prefix = z.PadLeft(5, '0');
                             if(prefix.Length == 5)
                             {
                                 //controlla le ultime tre cifre del cap
